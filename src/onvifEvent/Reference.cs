@@ -291,4 +291,43 @@ namespace onvifEvent {
             }
         }
     }
+
+    public partial class RenewResponse {
+    }
+
+    public partial class UnsubscribeResponse {
+    }
+
+    public partial class NotificationMessageHolderType {
+    }
+
+    public partial class GetCurrentMessageResponse {
+    }
+
+    public partial class SubscribeResponse {
+    }
+
+    public partial class ResumeSubscriptionResponse {
+    }
+
+    public partial class PauseSubscriptionResponse {
+    }
+
+    public partial class TopicSetType {
+    }
+
+    public partial class EndpointReferenceType {
+    }
+
+    public partial class Capabilities {
+    }
+
+    public partial class GetMessagesResponse {
+    }
+
+    public partial class CreatePullPointResponse {
+    }
+
+    public partial class DestroyPullPointResponse {
+    }
 }

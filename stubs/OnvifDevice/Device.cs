@@ -55,7 +55,7 @@ namespace OnvifDevice
             if (m_https)
             {
                 // Mono's HttpListener reads the certificate of a port from this folder.
-                string here = Path.GetDirectoryName(typeof(Device).Assembly.Location);
+                string here = AppDomain.CurrentDomain.BaseDirectory;
                 string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), ".mono", "httplistener");
                 Directory.CreateDirectory(folder);
                 File.Copy(Path.Combine(here, "OnvifDevice.cer"), Path.Combine(folder, m_port + ".cer"), true);

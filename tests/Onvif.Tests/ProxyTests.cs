@@ -57,6 +57,7 @@ namespace Onvif.Tests
         [Fact]
         public void GetAvilableProxy_WithoutList_HasNoAddress()
         {
+            Write("useProxy", "on");
             Assert.Null(new Proxy("127.0.0.1", "admin", "admin").GetAvilableProxy().Address);
         }
     }

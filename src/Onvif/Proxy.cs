@@ -32,6 +32,7 @@ namespace Onvif
             // proxy on.
             Microsoft.Win32.RegistryKey localMachine = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(m_strObnenoRegPath);
             String tmpStr = (localMachine != null) ? (String)localMachine.GetValue("useProxy", "") : "";
+            localMachine?.Close();
             // Only the exact, case-sensitive value "off" turns the proxy off.
             if(tmpStr=="off")
             {
@@ -49,6 +50,7 @@ namespace Onvif
             if (localMachine != null)
             {
                 tmpStr = (String)localMachine.GetValue("ProxyServerList", "");
+                localMachine.Close();
             }
             if (tmpStr != "")
             {

@@ -30,9 +30,9 @@ namespace Onvif
         {
             // Reads the current user's hive. A missing key or value yields "", which counts as
             // proxy on.
-            Microsoft.Win32.RegistryKey localMachine = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(m_strObnenoRegPath);
-            String tmpStr = (localMachine != null) ? (String)localMachine.GetValue("useProxy", "") : "";
-            localMachine?.Close();
+            Microsoft.Win32.RegistryKey registryKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(m_strObnenoRegPath);
+            String tmpStr = (registryKey != null) ? (String)registryKey.GetValue("useProxy", "") : "";
+            registryKey?.Close();
             // Only the exact, case-sensitive value "off" turns the proxy off.
             if(tmpStr=="off")
             {
@@ -45,12 +45,12 @@ namespace Onvif
         public WebProxy GetAvilableProxy()
         {
             WebProxy proxy = new WebProxy();
-            Microsoft.Win32.RegistryKey localMachine = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(m_strObnenoRegPath);
+            Microsoft.Win32.RegistryKey registryKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(m_strObnenoRegPath);
             String tmpStr = "";
-            if (localMachine != null)
+            if (registryKey != null)
             {
-                tmpStr = (String)localMachine.GetValue("ProxyServerList", "");
-                localMachine.Close();
+                tmpStr = (String)registryKey.GetValue("ProxyServerList", "");
+                registryKey.Close();
             }
             if (tmpStr != "")
             {

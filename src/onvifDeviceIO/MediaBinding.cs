@@ -1,12 +1,3 @@
-using System.CodeDom.Compiler;
-using System.ComponentModel;
-using System.Diagnostics;
-using System.Runtime.CompilerServices;
-using System.Web.Services;
-using System.Web.Services.Protocols;
-using System.Xml.Serialization;
-using onvifDeviceIO;
-
 #pragma warning disable 1591
 
 namespace onvifDeviceIO {

@@ -7,7 +7,6 @@ namespace onvifDeviceMgmt {
     using System.Xml.Serialization;
     using System.ComponentModel;
     using System.Xml;
-    using System.Xml.Serialization;
 
 
     /// <remarks/>

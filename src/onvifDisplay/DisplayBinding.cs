@@ -1,5 +1,3 @@
-using System.Xml.Serialization;
-
 namespace onvifDisplay {
     using System;
     using System.Web.Services;
